@@ -29,6 +29,9 @@ namespace Interop.brameNex {
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IMonitoringEvents_OnIsochTransferEventHandler([System.Runtime.InteropServices.In] System.DateTime time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] arr, [System.Runtime.InteropServices.In] uint nTransferFlags, [System.Runtime.InteropServices.In] uint StartFrame, [System.Runtime.InteropServices.In] uint NumberOfPackets, [System.Runtime.InteropServices.In] uint ErrorCount);
     
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IMonitoringEvents_OnBulkOrInterruptTransferEventHandler([System.Runtime.InteropServices.In] System.DateTime time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] arr, [System.Runtime.InteropServices.In] uint PipeHandle, [System.Runtime.InteropServices.In] uint TransferFlags);
+    
     /// <summary>
     /// The direction is carried only by which handler fires; the array itself is passed the same
     /// way as for OnPacketUp, so a shared handler has to be told which event invoked it.
@@ -122,6 +125,9 @@ namespace Interop.brameNex {
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IMonitoringEvents_OnResetPipeEventHandler([System.Runtime.InteropServices.In] System.DateTime time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] arr, [System.Runtime.InteropServices.In] ulong PipeHandle);
     
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IMonitoringEvents_OnAbortPipeEventHandler([System.Runtime.InteropServices.In] System.DateTime time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] arr, [System.Runtime.InteropServices.In] ulong PipeHandle);
+    
     /// <summary>
     /// InterfaceNumber is a uint while AlternateSetting is a byte; the mixed widths follow the
     /// native signature and must not be made uniform.
@@ -186,7 +192,7 @@ namespace Interop.brameNex {
     public delegate void _IMonitoringEvents_OnClassInterfaceEventHandler([System.Runtime.InteropServices.In] System.DateTime time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] arr, [System.Runtime.InteropServices.In] byte RequestTypeReservedBits, [System.Runtime.InteropServices.In] byte Request, [System.Runtime.InteropServices.In] ushort Value, [System.Runtime.InteropServices.In] ushort Index);
     
     [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _IMonitoringEvents_OnClassDeviceEventHandler([System.Runtime.InteropServices.In] System.DateTime time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] arr, [System.Runtime.InteropServices.In] byte RequestTypeReservedBits, [System.Runtime.InteropServices.In] byte Request, [System.Runtime.InteropServices.In] ushort Value, [System.Runtime.InteropServices.In] ushort Index);
+    public delegate void _IMonitoringEvents_OnClassDeviceEventHandler([System.Runtime.InteropServices.In] System.DateTime time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] arr, [System.Runtime.InteropServices.In] byte RequestTypeReservedBits, [System.Runtime.InteropServices.In] byte Request, [System.Runtime.InteropServices.In] ushort Value);
     
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IMonitoringEvents_OnClassEndpointEventHandler([System.Runtime.InteropServices.In] System.DateTime time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] arr, [System.Runtime.InteropServices.In] byte RequestTypeReservedBits, [System.Runtime.InteropServices.In] byte Request, [System.Runtime.InteropServices.In] ushort Value, [System.Runtime.InteropServices.In] ushort Index);
@@ -254,6 +260,326 @@ namespace Interop.brameNex {
         [System.Runtime.InteropServices.DispIdAttribute(1)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void OnChange() ;
+    }
+    
+    /// <summary>
+    /// The monitoring session's outgoing event interface, which _IMonitoringEvents_SinkHelper
+    /// implements. The GUID is the one Init in _IMonitoringEvents_EventProvider looks the
+    /// connection point up by. DispIds are numbered from 1 in declaration order.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("E9994183-1E72-4D92-A87D-B6B8AF0B04F2")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
+    
+    public interface _IMonitoringEvents
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnConnection([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] ConnectionState State, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Device) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnPacketDown([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Packet) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnPacketUp([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Packet) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnUrb([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Urb) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnSurpriseRemoval([System.Runtime.InteropServices.In] System.DateTime Time) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnQueryID([System.Runtime.InteropServices.In] System.DateTime Time) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnQueryText([System.Runtime.InteropServices.In] System.DateTime Time) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnQueryInterface([System.Runtime.InteropServices.In] System.DateTime Time) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnGetDescriptorFromDevice([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] byte DescType, [System.Runtime.InteropServices.In] byte DescIndex, [System.Runtime.InteropServices.In] ushort LangID) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnGetDescriptorFromEndpoint([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] byte DescType, [System.Runtime.InteropServices.In] byte DescIndex, [System.Runtime.InteropServices.In] ushort LangID) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnGetDescriptorFromInterface([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] byte DescType, [System.Runtime.InteropServices.In] byte DescIndex, [System.Runtime.InteropServices.In] ushort LangID) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnSetDescriptorToDevice([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] byte DescType, [System.Runtime.InteropServices.In] byte DescIndex, [System.Runtime.InteropServices.In] ushort LangID) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnSetDescriptorToEndpoint([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] byte DescType, [System.Runtime.InteropServices.In] byte DescIndex, [System.Runtime.InteropServices.In] ushort LangID) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnSetDescriptorToInterface([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] byte DescType, [System.Runtime.InteropServices.In] byte DescIndex, [System.Runtime.InteropServices.In] ushort LangID) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnBulkOrInterruptTransfer([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Packet, [System.Runtime.InteropServices.In] uint PipeHandle, [System.Runtime.InteropServices.In] uint TransferFlags) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnGetConfiguration([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnIsochTransfer([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Packet, [System.Runtime.InteropServices.In] uint PipeHandle, [System.Runtime.InteropServices.In] uint TransferFlags, [System.Runtime.InteropServices.In] uint StartFrame, [System.Runtime.InteropServices.In] uint ErrorCount) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnControlTransfer([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Packet, [System.Runtime.InteropServices.In] uint SetupPacket1, [System.Runtime.InteropServices.In] uint SetupPacket2) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnSelectConfiguration([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnSelectInterface([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] uint InterfaceHandle, [System.Runtime.InteropServices.In] byte AlternateSetting) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnAbortPipe([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] ulong PipeHandle) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnResetPipe([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] ulong PipeHandle) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnGetStatusFromDevice([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnGetStatusFromInterface([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] ushort Index) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnGetStatusFromEndpoint([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] ushort Index) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(26)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnGetStatusFromOther([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(27)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnSetFeatureToDevice([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] ushort FeatureSelector) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnSetFeatureToInterface([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] ushort FeatureSelector, [System.Runtime.InteropServices.In] ushort Index) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(29)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnSetFeatureToEndpoint([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] ushort FeatureSelector, [System.Runtime.InteropServices.In] ushort Index) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(30)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnSetFeatureToOther([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] ushort FeatureSelector) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(31)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnClearFeatureToDevice([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] ushort FeatureSelector) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(32)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnClearFeatureToInterface([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] ushort FeatureSelector, [System.Runtime.InteropServices.In] ushort Index) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(33)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnClearFeatureToEndpoint([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] ushort FeatureSelector, [System.Runtime.InteropServices.In] ushort Index) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(34)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnClearFeatureToOther([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] ushort FeatureSelector) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(35)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnVendorDevice([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] byte TransferDirection, [System.Runtime.InteropServices.In] byte Request_, [System.Runtime.InteropServices.In] ushort Value) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(36)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnVendorInterface([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] byte TransferDirection, [System.Runtime.InteropServices.In] byte Request_, [System.Runtime.InteropServices.In] ushort Value, [System.Runtime.InteropServices.In] ushort Index) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(37)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnVendorEndpoint([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] byte TransferDirection, [System.Runtime.InteropServices.In] byte Request_, [System.Runtime.InteropServices.In] ushort Value, [System.Runtime.InteropServices.In] ushort Index) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(38)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnVendorOther([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] byte TransferDirection, [System.Runtime.InteropServices.In] byte Request_, [System.Runtime.InteropServices.In] ushort Value) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(39)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnClassDevice([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] byte TransferDirection, [System.Runtime.InteropServices.In] byte Request_, [System.Runtime.InteropServices.In] ushort Value) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(40)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnClassInterface([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] byte TransferDirection, [System.Runtime.InteropServices.In] byte Request_, [System.Runtime.InteropServices.In] ushort Value, [System.Runtime.InteropServices.In] ushort Index) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(41)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnClassEndpoint([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] byte TransferDirection, [System.Runtime.InteropServices.In] byte Request_, [System.Runtime.InteropServices.In] ushort Value, [System.Runtime.InteropServices.In] ushort Index) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(42)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnClassOther([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] byte TransferDirection, [System.Runtime.InteropServices.In] byte Request_, [System.Runtime.InteropServices.In] ushort Value) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(43)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnGetInterface([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] ushort Index) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(44)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnTakeFrameLengthControl([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] ushort Frame) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(45)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnReleaseFrameLengthControl([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] ushort Frame) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(46)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnGetFrameLength([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] uint Frame, [System.Runtime.InteropServices.In] uint FrameNumber) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(47)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnSetFrameLength([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] int FrameLengthDelta) ;
+        
+        [System.Runtime.InteropServices.DispIdAttribute(48)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnGetCurrentFrameNumber([System.Runtime.InteropServices.In] System.DateTime Time, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] byte[] Request, [System.Runtime.InteropServices.In] uint FrameNumber) ;
+    }
+    
+    /// <summary>
+    /// The .NET face of _IMonitoringEvents: one event per source method. The runtime reads
+    /// ComEventInterface to create _IMonitoringEvents_EventProvider over the component when a
+    /// handler is first added.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IMonitoringEvents), typeof(_IMonitoringEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _IMonitoringEvents_Event
+    {
+        event _IMonitoringEvents_OnConnectionEventHandler OnConnection;
+        
+        event _IMonitoringEvents_OnPacketDownEventHandler OnPacketDown;
+        
+        event _IMonitoringEvents_OnPacketUpEventHandler OnPacketUp;
+        
+        event _IMonitoringEvents_OnUrbEventHandler OnUrb;
+        
+        event _IMonitoringEvents_OnSurpriseRemovalEventHandler OnSurpriseRemoval;
+        
+        event _IMonitoringEvents_OnQueryIDEventHandler OnQueryID;
+        
+        event _IMonitoringEvents_OnQueryTextEventHandler OnQueryText;
+        
+        event _IMonitoringEvents_OnQueryInterfaceEventHandler OnQueryInterface;
+        
+        event _IMonitoringEvents_OnGetDescriptorFromDeviceEventHandler OnGetDescriptorFromDevice;
+        
+        event _IMonitoringEvents_OnGetDescriptorFromEndpointEventHandler OnGetDescriptorFromEndpoint;
+        
+        event _IMonitoringEvents_OnGetDescriptorFromInterfaceEventHandler OnGetDescriptorFromInterface;
+        
+        event _IMonitoringEvents_OnSetDescriptorToDeviceEventHandler OnSetDescriptorToDevice;
+        
+        event _IMonitoringEvents_OnSetDescriptorToEndpointEventHandler OnSetDescriptorToEndpoint;
+        
+        event _IMonitoringEvents_OnSetDescriptorToInterfaceEventHandler OnSetDescriptorToInterface;
+        
+        event _IMonitoringEvents_OnBulkOrInterruptTransferEventHandler OnBulkOrInterruptTransfer;
+        
+        event _IMonitoringEvents_OnGetConfigurationEventHandler OnGetConfiguration;
+        
+        event _IMonitoringEvents_OnIsochTransferEventHandler OnIsochTransfer;
+        
+        event _IMonitoringEvents_OnControlTransferEventHandler OnControlTransfer;
+        
+        event _IMonitoringEvents_OnSelectConfigurationEventHandler OnSelectConfiguration;
+        
+        event _IMonitoringEvents_OnSelectInterfaceEventHandler OnSelectInterface;
+        
+        event _IMonitoringEvents_OnAbortPipeEventHandler OnAbortPipe;
+        
+        event _IMonitoringEvents_OnResetPipeEventHandler OnResetPipe;
+        
+        event _IMonitoringEvents_OnGetStatusFromDeviceEventHandler OnGetStatusFromDevice;
+        
+        event _IMonitoringEvents_OnGetStatusFromInterfaceEventHandler OnGetStatusFromInterface;
+        
+        event _IMonitoringEvents_OnGetStatusFromEndpointEventHandler OnGetStatusFromEndpoint;
+        
+        event _IMonitoringEvents_OnGetStatusFromOtherEventHandler OnGetStatusFromOther;
+        
+        event _IMonitoringEvents_OnSetFeatureToDeviceEventHandler OnSetFeatureToDevice;
+        
+        event _IMonitoringEvents_OnSetFeatureToInterfaceEventHandler OnSetFeatureToInterface;
+        
+        event _IMonitoringEvents_OnSetFeatureToEndpointEventHandler OnSetFeatureToEndpoint;
+        
+        event _IMonitoringEvents_OnSetFeatureToOtherEventHandler OnSetFeatureToOther;
+        
+        event _IMonitoringEvents_OnClearFeatureToDeviceEventHandler OnClearFeatureToDevice;
+        
+        event _IMonitoringEvents_OnClearFeatureToInterfaceEventHandler OnClearFeatureToInterface;
+        
+        event _IMonitoringEvents_OnClearFeatureToEndpointEventHandler OnClearFeatureToEndpoint;
+        
+        event _IMonitoringEvents_OnClearFeatureToOtherEventHandler OnClearFeatureToOther;
+        
+        event _IMonitoringEvents_OnVendorDeviceEventHandler OnVendorDevice;
+        
+        event _IMonitoringEvents_OnVendorInterfaceEventHandler OnVendorInterface;
+        
+        event _IMonitoringEvents_OnVendorEndpointEventHandler OnVendorEndpoint;
+        
+        event _IMonitoringEvents_OnVendorOtherEventHandler OnVendorOther;
+        
+        event _IMonitoringEvents_OnClassDeviceEventHandler OnClassDevice;
+        
+        event _IMonitoringEvents_OnClassInterfaceEventHandler OnClassInterface;
+        
+        event _IMonitoringEvents_OnClassEndpointEventHandler OnClassEndpoint;
+        
+        event _IMonitoringEvents_OnClassOtherEventHandler OnClassOther;
+        
+        event _IMonitoringEvents_OnGetInterfaceEventHandler OnGetInterface;
+        
+        event _IMonitoringEvents_OnTakeFrameLengthControlEventHandler OnTakeFrameLengthControl;
+        
+        event _IMonitoringEvents_OnReleaseFrameLengthControlEventHandler OnReleaseFrameLengthControl;
+        
+        event _IMonitoringEvents_OnGetFrameLengthEventHandler OnGetFrameLength;
+        
+        event _IMonitoringEvents_OnSetFrameLengthEventHandler OnSetFrameLength;
+        
+        event _IMonitoringEvents_OnGetCurrentFrameNumberEventHandler OnGetCurrentFrameNumber;
+    }
+    
+    /// <summary>
+    /// The .NET face of _IUsbMonitorEvents, joined to its provider in the same way.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IUsbMonitorEvents), typeof(_IUsbMonitorEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _IUsbMonitorEvents_Event
+    {
+        event _IUsbMonitorEvents_OnChangeEventHandler OnChange;
     }
 }
 

@@ -57,6 +57,18 @@ namespace Interop.brameNex {
     }
 
     /// <summary>
+    /// A device of IDeviceCollection, handed on to IMonitoring.Connect. No member of it is called
+    /// through this interface. Its own IID is not known here, so it is declared as a dispatch
+    /// interface under IDispatch's IID (00020400-0000-0000-C000-000000000046), which every
+    /// dispatch object the collection returns answers to.
+    /// </summary>
+    [ComImport()]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [Guid("00020400-0000-0000-C000-000000000046")]
+    public interface Device {
+    }
+
+    /// <summary>
     /// This is an IUnknown-only interface, so native code calls these methods by vtable slot in
     /// declaration order. Inserting, removing or reordering a method, or changing a parameter type,
     /// shifts every later slot and sends callbacks to the wrong method. The monitor receives an
@@ -557,6 +569,16 @@ namespace Interop.brameNex {
     }
     
     /// <summary>
+    /// The coclass interface of MonitoringClass: its default interface and its event interface
+    /// under the default interface's GUID. CoClass makes "new Monitoring()" create MonitoringClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("CCDD590B-F642-4CAB-B997-8181AA3A5060")]
+    [CoClass(typeof(MonitoringClass))]
+    public interface Monitoring : IMonitoring, _IMonitoringEvents_Event {
+    }
+    
+    /// <summary>
     /// A ComImport coclass wrapper. Each extern member has to carry the same DispId and signature
     /// as IMonitoring. The ComSourceInterfaces string is a list ending in a double null, naming the
     /// event interface that _IMonitoringEvents_Event exposes.
@@ -586,6 +608,112 @@ namespace Interop.brameNex {
         [DispId(6)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void RemoveNativeListener([In] [MarshalAs(UnmanagedType.Interface)] INativeListener pListener);
+        
+        public virtual extern event _IMonitoringEvents_OnConnectionEventHandler OnConnection;
+        
+        public virtual extern event _IMonitoringEvents_OnPacketDownEventHandler OnPacketDown;
+        
+        public virtual extern event _IMonitoringEvents_OnPacketUpEventHandler OnPacketUp;
+        
+        public virtual extern event _IMonitoringEvents_OnUrbEventHandler OnUrb;
+        
+        public virtual extern event _IMonitoringEvents_OnSurpriseRemovalEventHandler OnSurpriseRemoval;
+        
+        public virtual extern event _IMonitoringEvents_OnQueryIDEventHandler OnQueryID;
+        
+        public virtual extern event _IMonitoringEvents_OnQueryTextEventHandler OnQueryText;
+        
+        public virtual extern event _IMonitoringEvents_OnQueryInterfaceEventHandler OnQueryInterface;
+        
+        public virtual extern event _IMonitoringEvents_OnGetDescriptorFromDeviceEventHandler OnGetDescriptorFromDevice;
+        
+        public virtual extern event _IMonitoringEvents_OnGetDescriptorFromEndpointEventHandler OnGetDescriptorFromEndpoint;
+        
+        public virtual extern event _IMonitoringEvents_OnGetDescriptorFromInterfaceEventHandler OnGetDescriptorFromInterface;
+        
+        public virtual extern event _IMonitoringEvents_OnSetDescriptorToDeviceEventHandler OnSetDescriptorToDevice;
+        
+        public virtual extern event _IMonitoringEvents_OnSetDescriptorToEndpointEventHandler OnSetDescriptorToEndpoint;
+        
+        public virtual extern event _IMonitoringEvents_OnSetDescriptorToInterfaceEventHandler OnSetDescriptorToInterface;
+        
+        public virtual extern event _IMonitoringEvents_OnBulkOrInterruptTransferEventHandler OnBulkOrInterruptTransfer;
+        
+        public virtual extern event _IMonitoringEvents_OnGetConfigurationEventHandler OnGetConfiguration;
+        
+        public virtual extern event _IMonitoringEvents_OnIsochTransferEventHandler OnIsochTransfer;
+        
+        public virtual extern event _IMonitoringEvents_OnControlTransferEventHandler OnControlTransfer;
+        
+        public virtual extern event _IMonitoringEvents_OnSelectConfigurationEventHandler OnSelectConfiguration;
+        
+        public virtual extern event _IMonitoringEvents_OnSelectInterfaceEventHandler OnSelectInterface;
+        
+        public virtual extern event _IMonitoringEvents_OnAbortPipeEventHandler OnAbortPipe;
+        
+        public virtual extern event _IMonitoringEvents_OnResetPipeEventHandler OnResetPipe;
+        
+        public virtual extern event _IMonitoringEvents_OnGetStatusFromDeviceEventHandler OnGetStatusFromDevice;
+        
+        public virtual extern event _IMonitoringEvents_OnGetStatusFromInterfaceEventHandler OnGetStatusFromInterface;
+        
+        public virtual extern event _IMonitoringEvents_OnGetStatusFromEndpointEventHandler OnGetStatusFromEndpoint;
+        
+        public virtual extern event _IMonitoringEvents_OnGetStatusFromOtherEventHandler OnGetStatusFromOther;
+        
+        public virtual extern event _IMonitoringEvents_OnSetFeatureToDeviceEventHandler OnSetFeatureToDevice;
+        
+        public virtual extern event _IMonitoringEvents_OnSetFeatureToInterfaceEventHandler OnSetFeatureToInterface;
+        
+        public virtual extern event _IMonitoringEvents_OnSetFeatureToEndpointEventHandler OnSetFeatureToEndpoint;
+        
+        public virtual extern event _IMonitoringEvents_OnSetFeatureToOtherEventHandler OnSetFeatureToOther;
+        
+        public virtual extern event _IMonitoringEvents_OnClearFeatureToDeviceEventHandler OnClearFeatureToDevice;
+        
+        public virtual extern event _IMonitoringEvents_OnClearFeatureToInterfaceEventHandler OnClearFeatureToInterface;
+        
+        public virtual extern event _IMonitoringEvents_OnClearFeatureToEndpointEventHandler OnClearFeatureToEndpoint;
+        
+        public virtual extern event _IMonitoringEvents_OnClearFeatureToOtherEventHandler OnClearFeatureToOther;
+        
+        public virtual extern event _IMonitoringEvents_OnVendorDeviceEventHandler OnVendorDevice;
+        
+        public virtual extern event _IMonitoringEvents_OnVendorInterfaceEventHandler OnVendorInterface;
+        
+        public virtual extern event _IMonitoringEvents_OnVendorEndpointEventHandler OnVendorEndpoint;
+        
+        public virtual extern event _IMonitoringEvents_OnVendorOtherEventHandler OnVendorOther;
+        
+        public virtual extern event _IMonitoringEvents_OnClassDeviceEventHandler OnClassDevice;
+        
+        public virtual extern event _IMonitoringEvents_OnClassInterfaceEventHandler OnClassInterface;
+        
+        public virtual extern event _IMonitoringEvents_OnClassEndpointEventHandler OnClassEndpoint;
+        
+        public virtual extern event _IMonitoringEvents_OnClassOtherEventHandler OnClassOther;
+        
+        public virtual extern event _IMonitoringEvents_OnGetInterfaceEventHandler OnGetInterface;
+        
+        public virtual extern event _IMonitoringEvents_OnTakeFrameLengthControlEventHandler OnTakeFrameLengthControl;
+        
+        public virtual extern event _IMonitoringEvents_OnReleaseFrameLengthControlEventHandler OnReleaseFrameLengthControl;
+        
+        public virtual extern event _IMonitoringEvents_OnGetFrameLengthEventHandler OnGetFrameLength;
+        
+        public virtual extern event _IMonitoringEvents_OnSetFrameLengthEventHandler OnSetFrameLength;
+        
+        public virtual extern event _IMonitoringEvents_OnGetCurrentFrameNumberEventHandler OnGetCurrentFrameNumber;
+    }
+
+    /// <summary>
+    /// The coclass interface of UsbMonitorClass, in the same form as Monitoring, so that
+    /// "new UsbMonitor()" creates UsbMonitorClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("CB09EAF1-DE05-4A80-B554-9F292136A785")]
+    [CoClass(typeof(UsbMonitorClass))]
+    public interface UsbMonitor : IUsbMonitor, _IUsbMonitorEvents_Event {
     }
     /// <summary>
     /// The same rules as MonitoringClass apply here. Members mirror IUsbMonitor, and the source
@@ -623,6 +751,8 @@ namespace Interop.brameNex {
         public virtual extern void InstallLicenseInMemoryNative(
             [In] ref byte pData, 
             [In] uint Size);
+
+        public virtual extern event _IUsbMonitorEvents_OnChangeEventHandler OnChange;
     }
 
     /// <summary>

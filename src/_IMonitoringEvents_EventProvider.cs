@@ -3406,7 +3406,7 @@ namespace Interop.brameNex
         {
             // Runs the finalizer cleanup directly, then suppresses the finalizer so that cleanup
             // does not run a second time on collection.
-            this.Finalize();
+            this.Dispose(false);
             System.GC.SuppressFinalize(this);
         }
     }
