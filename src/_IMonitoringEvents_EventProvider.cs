@@ -142,7 +142,7 @@ namespace Interop.brameNex
                         // multicast delegate, the whole invocation list must match. Helpers for
                         // other event kinds have a null field here and are skipped.
                         if (((helper.m_OnConnectionDelegate != null) 
-                                    && ((helper.m_OnConnectionDelegate.Equals(value) == true) || (helper.m_OnConnectionDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnConnectionDelegate.Equals(value))) {
                             // Removed before Unadvise, so the list no longer holds the helper even
                             // if Unadvise throws. The loop stops right after, so the shifted
                             // indexes are never read.
@@ -226,7 +226,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnPacketDownDelegate != null) 
-                                    && ((helper.m_OnPacketDownDelegate.Equals(value) == true) || (helper.m_OnPacketDownDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnPacketDownDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The count includes helpers for all events, so this test keeps the
@@ -297,7 +297,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnPacketUpDelegate != null) 
-                                    && ((helper.m_OnPacketUpDelegate.Equals(value) == true) || (helper.m_OnPacketUpDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnPacketUpDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The connection point is released only when this helper was the sole
@@ -367,7 +367,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnUrbDelegate != null) 
-                                    && ((helper.m_OnUrbDelegate.Equals(value) == true) || (helper.m_OnUrbDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnUrbDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // Leaves the connection point in place when other helpers, of this or
@@ -437,7 +437,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnSurpriseRemovalDelegate != null) 
-                                    && ((helper.m_OnSurpriseRemovalDelegate.Equals(value) == true) || (helper.m_OnSurpriseRemovalDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnSurpriseRemovalDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // With two or more helpers listed before removal, the shared
@@ -507,7 +507,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnQueryIDDelegate != null) 
-                                    && ((helper.m_OnQueryIDDelegate.Equals(value) == true) || (helper.m_OnQueryIDDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnQueryIDDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The count includes all event kinds. Only a count of 1 before removal
@@ -576,7 +576,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnQueryTextDelegate != null) 
-                                    && ((helper.m_OnQueryTextDelegate.Equals(value) == true) || (helper.m_OnQueryTextDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnQueryTextDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // Other helpers still need the connection point, so only this helper's
@@ -646,7 +646,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnQueryInterfaceDelegate != null) 
-                                    && ((helper.m_OnQueryInterfaceDelegate.Equals(value) == true) || (helper.m_OnQueryInterfaceDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnQueryInterfaceDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The connection point is kept while any helper remains. It is
@@ -716,7 +716,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnGetDescriptorFromDeviceDelegate != null) 
-                                    && ((helper.m_OnGetDescriptorFromDeviceDelegate.Equals(value) == true) || (helper.m_OnGetDescriptorFromDeviceDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnGetDescriptorFromDeviceDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // For example, with three helpers listed, removing one leaves two, and
@@ -785,7 +785,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnGetDescriptorFromEndpointDelegate != null) 
-                                    && ((helper.m_OnGetDescriptorFromEndpointDelegate.Equals(value) == true) || (helper.m_OnGetDescriptorFromEndpointDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnGetDescriptorFromEndpointDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The count covers every event kind, so removing the last
@@ -856,7 +856,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnGetDescriptorFromInterfaceDelegate != null) 
-                                    && ((helper.m_OnGetDescriptorFromInterfaceDelegate.Equals(value) == true) || (helper.m_OnGetDescriptorFromInterfaceDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnGetDescriptorFromInterfaceDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The connection point is released only if this was the only helper
@@ -925,7 +925,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnSetDescriptorToDeviceDelegate != null) 
-                                    && ((helper.m_OnSetDescriptorToDeviceDelegate.Equals(value) == true) || (helper.m_OnSetDescriptorToDeviceDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnSetDescriptorToDeviceDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // Keeps the connection point for the helpers that remain.
@@ -993,7 +993,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnSetDescriptorToEndpointDelegate != null) 
-                                    && ((helper.m_OnSetDescriptorToEndpointDelegate.Equals(value) == true) || (helper.m_OnSetDescriptorToEndpointDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnSetDescriptorToEndpointDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // For example, a count of 4 before removal leaves 3 helpers and keeps
@@ -1062,7 +1062,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnSetDescriptorToInterfaceDelegate != null) 
-                                    && ((helper.m_OnSetDescriptorToInterfaceDelegate.Equals(value) == true) || (helper.m_OnSetDescriptorToInterfaceDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnSetDescriptorToInterfaceDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // More than one helper before removal means the shared connection
@@ -1131,7 +1131,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnBulkOrInterruptTransferDelegate != null) 
-                                    && ((helper.m_OnBulkOrInterruptTransferDelegate.Equals(value) == true) || (helper.m_OnBulkOrInterruptTransferDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnBulkOrInterruptTransferDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The connection point is released only when the list held just this
@@ -1201,7 +1201,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnGetConfigurationDelegate != null) 
-                                    && ((helper.m_OnGetConfigurationDelegate.Equals(value) == true) || (helper.m_OnGetConfigurationDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnGetConfigurationDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The count spans all event kinds, so this keeps the connection point
@@ -1270,7 +1270,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnIsochTransferDelegate != null) 
-                                    && ((helper.m_OnIsochTransferDelegate.Equals(value) == true) || (helper.m_OnIsochTransferDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnIsochTransferDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The connection point stays while any helper is left.
@@ -1339,7 +1339,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnControlTransferDelegate != null) 
-                                    && ((helper.m_OnControlTransferDelegate.Equals(value) == true) || (helper.m_OnControlTransferDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnControlTransferDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // For example, with two helpers before removal, one remains and the
@@ -1406,7 +1406,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnSelectConfigurationDelegate != null) 
-                                    && ((helper.m_OnSelectConfigurationDelegate.Equals(value) == true) || (helper.m_OnSelectConfigurationDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnSelectConfigurationDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The connection point is released only after removing the final
@@ -1473,7 +1473,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnSelectInterfaceDelegate != null) 
-                                    && ((helper.m_OnSelectInterfaceDelegate.Equals(value) == true) || (helper.m_OnSelectInterfaceDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnSelectInterfaceDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // Other helpers still hold their own cookies on this connection point,
@@ -1543,7 +1543,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnAbortPipeDelegate != null) 
-                                    && ((helper.m_OnAbortPipeDelegate.Equals(value) == true) || (helper.m_OnAbortPipeDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnAbortPipeDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The count includes all event kinds, so the connection point survives
@@ -1611,7 +1611,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnResetPipeDelegate != null) 
-                                    && ((helper.m_OnResetPipeDelegate.Equals(value) == true) || (helper.m_OnResetPipeDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnResetPipeDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // With a count of 1 before removal this test fails, and the connection
@@ -1679,7 +1679,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnGetStatusFromDeviceDelegate != null) 
-                                    && ((helper.m_OnGetStatusFromDeviceDelegate.Equals(value) == true) || (helper.m_OnGetStatusFromDeviceDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnGetStatusFromDeviceDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // Keeps the shared connection point when other helpers remain.
@@ -1746,7 +1746,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnGetStatusFromInterfaceDelegate != null) 
-                                    && ((helper.m_OnGetStatusFromInterfaceDelegate.Equals(value) == true) || (helper.m_OnGetStatusFromInterfaceDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnGetStatusFromInterfaceDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The connection point is released only when this was the last helper.
@@ -1813,7 +1813,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnGetStatusFromEndpointDelegate != null) 
-                                    && ((helper.m_OnGetStatusFromEndpointDelegate.Equals(value) == true) || (helper.m_OnGetStatusFromEndpointDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnGetStatusFromEndpointDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // For example, a count of 5 before removal leaves 4 helpers and the
@@ -1880,7 +1880,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnGetStatusFromOtherDelegate != null) 
-                                    && ((helper.m_OnGetStatusFromOtherDelegate.Equals(value) == true) || (helper.m_OnGetStatusFromOtherDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnGetStatusFromOtherDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // More than one helper before removal keeps the connection point
@@ -1947,7 +1947,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnSetFeatureToDeviceDelegate != null) 
-                                    && ((helper.m_OnSetFeatureToDeviceDelegate.Equals(value) == true) || (helper.m_OnSetFeatureToDeviceDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnSetFeatureToDeviceDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The count spans every event kind, not only feature events.
@@ -2014,7 +2014,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnSetFeatureToInterfaceDelegate != null) 
-                                    && ((helper.m_OnSetFeatureToInterfaceDelegate.Equals(value) == true) || (helper.m_OnSetFeatureToInterfaceDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnSetFeatureToInterfaceDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The connection point is kept while any helper remains.
@@ -2081,7 +2081,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnSetFeatureToEndpointDelegate != null) 
-                                    && ((helper.m_OnSetFeatureToEndpointDelegate.Equals(value) == true) || (helper.m_OnSetFeatureToEndpointDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnSetFeatureToEndpointDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The connection point is released only when this helper was the only
@@ -2148,7 +2148,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnSetFeatureToOtherDelegate != null) 
-                                    && ((helper.m_OnSetFeatureToOtherDelegate.Equals(value) == true) || (helper.m_OnSetFeatureToOtherDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnSetFeatureToOtherDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // Other helpers keep the connection point in use, so only this cookie
@@ -2216,7 +2216,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnClearFeatureToDeviceDelegate != null) 
-                                    && ((helper.m_OnClearFeatureToDeviceDelegate.Equals(value) == true) || (helper.m_OnClearFeatureToDeviceDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnClearFeatureToDeviceDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // For example, two helpers before removal leave one, and the
@@ -2284,7 +2284,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnClearFeatureToInterfaceDelegate != null) 
-                                    && ((helper.m_OnClearFeatureToInterfaceDelegate.Equals(value) == true) || (helper.m_OnClearFeatureToInterfaceDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnClearFeatureToInterfaceDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The connection point is released only after the last helper of any
@@ -2353,7 +2353,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnClearFeatureToEndpointDelegate != null) 
-                                    && ((helper.m_OnClearFeatureToEndpointDelegate.Equals(value) == true) || (helper.m_OnClearFeatureToEndpointDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnClearFeatureToEndpointDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // Keeps the connection point when other helpers are still listed.
@@ -2420,7 +2420,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnClearFeatureToOtherDelegate != null) 
-                                    && ((helper.m_OnClearFeatureToOtherDelegate.Equals(value) == true) || (helper.m_OnClearFeatureToOtherDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnClearFeatureToOtherDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The count includes all event kinds. Only a count of 1 releases the
@@ -2488,7 +2488,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnVendorDeviceDelegate != null) 
-                                    && ((helper.m_OnVendorDeviceDelegate.Equals(value) == true) || (helper.m_OnVendorDeviceDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnVendorDeviceDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The connection point stays for the remaining helpers.
@@ -2555,7 +2555,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnVendorInterfaceDelegate != null) 
-                                    && ((helper.m_OnVendorInterfaceDelegate.Equals(value) == true) || (helper.m_OnVendorInterfaceDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnVendorInterfaceDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // For example, three helpers before removal leave two, and the
@@ -2622,7 +2622,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnVendorEndpointDelegate != null) 
-                                    && ((helper.m_OnVendorEndpointDelegate.Equals(value) == true) || (helper.m_OnVendorEndpointDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnVendorEndpointDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // Other helpers still rely on the shared connection point, so it is
@@ -2691,7 +2691,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnVendorOtherDelegate != null) 
-                                    && ((helper.m_OnVendorOtherDelegate.Equals(value) == true) || (helper.m_OnVendorOtherDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnVendorOtherDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The connection point is released only when the list held this helper
@@ -2759,7 +2759,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnClassDeviceDelegate != null) 
-                                    && ((helper.m_OnClassDeviceDelegate.Equals(value) == true) || (helper.m_OnClassDeviceDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnClassDeviceDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The count covers every event kind, so the connection point stays
@@ -2826,7 +2826,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnClassInterfaceDelegate != null) 
-                                    && ((helper.m_OnClassInterfaceDelegate.Equals(value) == true) || (helper.m_OnClassInterfaceDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnClassInterfaceDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // More than one helper before removal keeps the connection point.
@@ -2892,7 +2892,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnClassEndpointDelegate != null) 
-                                    && ((helper.m_OnClassEndpointDelegate.Equals(value) == true) || (helper.m_OnClassEndpointDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnClassEndpointDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // For example, with a count of 2, one helper remains and the
@@ -2960,7 +2960,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnClassOtherDelegate != null) 
-                                    && ((helper.m_OnClassOtherDelegate.Equals(value) == true) || (helper.m_OnClassOtherDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnClassOtherDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The connection point is released only when this was the final helper
@@ -3027,7 +3027,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnGetInterfaceDelegate != null) 
-                                    && ((helper.m_OnGetInterfaceDelegate.Equals(value) == true) || (helper.m_OnGetInterfaceDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnGetInterfaceDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // Other helpers keep the connection point alive.
@@ -3094,7 +3094,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnTakeFrameLengthControlDelegate != null) 
-                                    && ((helper.m_OnTakeFrameLengthControlDelegate.Equals(value) == true) || (helper.m_OnTakeFrameLengthControlDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnTakeFrameLengthControlDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The count includes all event kinds, so this keeps the connection
@@ -3162,7 +3162,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnReleaseFrameLengthControlDelegate != null) 
-                                    && ((helper.m_OnReleaseFrameLengthControlDelegate.Equals(value) == true) || (helper.m_OnReleaseFrameLengthControlDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnReleaseFrameLengthControlDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The connection point is released only after removing the last listed
@@ -3231,7 +3231,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnGetFrameLengthDelegate != null) 
-                                    && ((helper.m_OnGetFrameLengthDelegate.Equals(value) == true) || (helper.m_OnGetFrameLengthDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnGetFrameLengthDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // For example, a count of 3 before removal leaves 2 helpers and keeps
@@ -3299,7 +3299,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnSetFrameLengthDelegate != null) 
-                                    && ((helper.m_OnSetFrameLengthDelegate.Equals(value) == true) || (helper.m_OnSetFrameLengthDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnSetFrameLengthDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // Other helpers still use the connection point, so only this helper's
@@ -3368,7 +3368,7 @@ namespace Interop.brameNex
                     for (index = 0; (index < numEventSinks); index = (index + 1)) {
                         helper = ((Interop.brameNex._IMonitoringEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OnGetCurrentFrameNumberDelegate != null) 
-                                    && ((helper.m_OnGetCurrentFrameNumberDelegate.Equals(value) == true) || (helper.m_OnGetCurrentFrameNumberDelegate.Equals(value) == true)))) {
+                                    && helper.m_OnGetCurrentFrameNumberDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The connection point is kept unless this helper was the only one in
