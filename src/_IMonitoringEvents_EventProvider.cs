@@ -36,31 +36,31 @@ namespace Interop.brameNex
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = default(System.Runtime.InteropServices.ComTypes.IConnectionPoint);
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP;
             // Interface identifier of the outgoing event interface passed to FindConnectionPoint.
             // The Guid(byte[]) constructor takes the first three fields in little-endian order, so
             // the bytes must stay in this exact sequence.
             System.Guid _uuid = new System.Guid(new byte[] {
-                        (byte)131,
-                        (byte)65,
-                        (byte)153,
-                        (byte)233,
-                        (byte)114,
-                        (byte)30,
-                        (byte)146,
-                        (byte)77,
-                        (byte)168,
-                        (byte)125,
-                        (byte)182,
-                        (byte)184,
-                        (byte)175,
-                        (byte)11,
-                        (byte)4,
-                        (byte)242});
+                        131,
+                        65,
+                        153,
+                        233,
+                        114,
+                        30,
+                        146,
+                        77,
+                        168,
+                        125,
+                        182,
+                        184,
+                        175,
+                        11,
+                        4,
+                        242});
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref _uuid, out pCP);
             // Stored only after FindConnectionPoint returns. If the lookup throws, the field stays
             // null and the next subscription runs Init again.
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // Created in the same call that sets m_ConnectionPoint, which keeps the two fields
             // null or non-null together. The remove_ methods rely on this when they test only the
             // list.
@@ -93,7 +93,6 @@ namespace Interop.brameNex
                 // this fresh object. The remove_ methods depend on that when they match a single
                 // field per helper.
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // If Advise throws, the exception leaves through the finally, the helper is
                 // dropped, and the list is unchanged. If Init ran just before, the connection
                 // point and an empty list remain set.
@@ -193,7 +192,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // Runs while the lock is held. If it throws, no helper is listed and
                 // m_OnPacketDownDelegate is never set.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -265,7 +263,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // The cookie returned here is the only value Unadvise will accept for this helper.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
@@ -335,7 +332,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // If this throws, the lock is still released by the finally and the helper list
                 // keeps its previous contents.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -405,7 +401,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // The cookie is stored on the helper so that remove_OnSurpriseRemoval can pass it
                 // back to Unadvise.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -475,7 +470,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // Called under the provider lock, so it cannot overlap an Unadvise or the release
                 // of the connection point.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -545,7 +539,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // Each successful call here adds exactly one entry to m_aEventSinkHelpers two
                 // lines later.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -614,7 +607,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // If Advise fails, the exception reaches the caller after the lock is released,
                 // and the list is left as it was.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -684,7 +676,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // The cookie belongs to this helper alone. It is read back from helper.m_dwCookie
                 // during removal.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -753,7 +744,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // Advise happens before the delegate field is set, so the helper is connected
                 // while its handler is still null.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -824,7 +814,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // Executed with the lock held, so concurrent subscriptions get distinct helpers
                 // and cookies in list order.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -893,7 +882,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // If Init has just run and this call throws, the connection point stays set with
                 // an empty list.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -961,7 +949,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // The cookie from this call is needed later. Without it stored on the helper, the
                 // connection could not be undone.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -1030,7 +1017,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // Runs after Init when no connection point was held, so m_ConnectionPoint is
                 // non-null here.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -1100,7 +1086,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // If Advise throws, no list entry is added and the delegate is never attached.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
@@ -1169,7 +1154,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // Under the lock, so the connection point cannot be released between the null
                 // check and this call.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -1238,7 +1222,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // Each helper has its own cookie, so removing one isochronous handler leaves the
                 // others connected.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -1307,7 +1290,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // If this throws right after Init, the list stays empty and the connection point
                 // stays held.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -1376,7 +1358,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // The cookie returned here identifies this one connection to Unadvise.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
@@ -1443,7 +1424,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // Done before the delegate is attached and before the helper is listed.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
@@ -1511,7 +1491,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // If Advise fails, the lock is released by the finally and no state beyond a
                 // possible Init changes.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -1581,7 +1560,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // The cookie is saved on the helper for the matching Unadvise.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
@@ -1648,7 +1626,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // Runs under the lock, so it cannot interleave with a removal that releases the
                 // connection point.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -1715,7 +1692,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // The returned cookie is the only way to disconnect this helper later.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
@@ -1782,7 +1758,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // On failure, the helper is discarded and m_aEventSinkHelpers is not changed.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
@@ -1850,7 +1825,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // Each Advise yields a distinct cookie, which is stored on its own helper.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
@@ -1917,7 +1891,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // Called only after the null check has ensured a connection point exists.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
@@ -1984,7 +1957,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // If this throws, the caller sees the exception and the list is unchanged.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
@@ -2050,7 +2022,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // The cookie is stored right after, so the helper can be unadvised later.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
@@ -2118,7 +2089,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // Runs with the lock held, like every Advise and Unadvise in this provider.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
@@ -2185,7 +2155,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // If Advise fails, m_OnClearFeatureToDeviceDelegate is never set and no helper is
                 // listed.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -2253,7 +2222,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // The cookie identifies this helper's connection for Unadvise.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
@@ -2321,7 +2289,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // Performed before the helper is listed, so only advised helpers appear in the
                 // list.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -2389,7 +2356,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // Under the lock, so the cookie and list entry are recorded before another thread
                 // can remove anything.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -2457,7 +2423,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // If this throws after a fresh Init, the connection point stays with an empty
                 // list.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -2525,7 +2490,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // The cookie from here is passed back to Unadvise by the matching remove call.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
@@ -2592,7 +2556,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // Advise precedes both the delegate assignment and the list insertion.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
@@ -2660,7 +2623,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // On failure, the exception propagates after the lock is released, and the list
                 // keeps its prior entries.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -2728,7 +2690,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // Runs after the lazy Init check, so m_ConnectionPoint is set.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
@@ -2796,7 +2757,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // The cookie is recorded on the helper for its later Unadvise.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
@@ -2862,7 +2822,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // If Advise throws, no delegate is attached and the list is unchanged.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
@@ -2929,7 +2888,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // Held under the lock, so a concurrent removal cannot release the connection point
                 // during this call.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -2997,7 +2955,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // Each successful call here is matched by exactly one list entry.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
@@ -3064,7 +3021,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // The cookie returned here is the helper's only link back to Unadvise.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
@@ -3131,7 +3087,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // If this fails, the helper is dropped and nothing is added to the list.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
@@ -3200,7 +3155,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // Runs under the lock together with the cookie store and list insertion that
                 // follow.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -3268,7 +3222,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // The connection is made before the delegate field is set on the helper.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
@@ -3337,7 +3290,6 @@ namespace Interop.brameNex
                     this.Init();
                 }
                 helper = new Interop.brameNex._IMonitoringEvents_SinkHelper();
-                cookie = 0;
                 // The cookie is stored on the helper so the matching remove can pass it to
                 // Unadvise.
                 this.m_ConnectionPoint.Advise(helper, out cookie);

@@ -24,11 +24,11 @@ namespace Interop.brameNex
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tmp = null;
+            IConnectionPoint tmp;
             Guid tmp_guid = new Guid(new byte [] { 0x87, 0x48, 0xd8, 0xce, 0xc2, 0x35, 0x4a, 0x48, 0xa5, 0x3e, 0xdb, 0x92, 0xae, 0x77, 0xeb, 0x8f });
 
             ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_guid, out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -47,7 +47,7 @@ namespace Interop.brameNex
                 // was removed. Both cases need a fresh lookup.
                 if (m_ConnectionPoint == null) Init();
                 _IUsbMonitorEvents_SinkHelper sinkHelper = new _IUsbMonitorEvents_SinkHelper();
-                int cookie = 0;
+                int cookie;
 
                 // The sink is advised before its delegate is set. An event arriving in between
                 // reaches a null delegate, which the sink's null check ignores.
