@@ -36,11 +36,11 @@ namespace Interop.brameNex
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
             // Interface identifier of the outgoing event interface passed to FindConnectionPoint.
             // The Guid(byte[]) constructor takes the first three fields in little-endian order, so
             // the bytes must stay in this exact sequence.
-            System.Guid _uuid = new System.Guid(new byte[] {
+            System.Guid iid = new System.Guid(new byte[] {
                         131,
                         65,
                         153,
@@ -57,10 +57,10 @@ namespace Interop.brameNex
                         11,
                         4,
                         242});
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref _uuid, out pCP);
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref iid, out connectionPoint);
             // Stored only after FindConnectionPoint returns. If the lookup throws, the field stays
             // null and the next subscription runs Init again.
-            this.m_ConnectionPoint = pCP;
+            this.m_ConnectionPoint = connectionPoint;
             // Created in the same call that sets m_ConnectionPoint, which keeps the two fields
             // null or non-null together. The remove_ methods rely on this when they test only the
             // list.

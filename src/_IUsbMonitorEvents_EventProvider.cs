@@ -24,11 +24,11 @@ namespace Interop.brameNex
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tmp;
-            Guid tmp_guid = new Guid(new byte [] { 0x87, 0x48, 0xd8, 0xce, 0xc2, 0x35, 0x4a, 0x48, 0xa5, 0x3e, 0xdb, 0x92, 0xae, 0x77, 0xeb, 0x8f });
+            IConnectionPoint connectionPoint;
+            Guid iid = new Guid(new byte [] { 0x87, 0x48, 0xd8, 0xce, 0xc2, 0x35, 0x4a, 0x48, 0xa5, 0x3e, 0xdb, 0x92, 0xae, 0x77, 0xeb, 0x8f });
 
-            ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_guid, out tmp);
-            m_ConnectionPoint = tmp;
+            ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref iid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
