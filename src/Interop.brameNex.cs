@@ -1,8 +1,6 @@
 namespace Interop.brameNex {
     using System;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
-    using System.Security.Permissions;
         
     
     /// <summary>

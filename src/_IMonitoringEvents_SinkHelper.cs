@@ -2,9 +2,7 @@
 
 namespace Interop.brameNex
 {
-    using System;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
     /// COM event sink for the monitoring interface. One instance is created per subscription, so

@@ -3,7 +3,6 @@
 namespace Interop.brameNex
 {
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
     /// COM event sink for the USB monitor's change notification. One instance is made per handler
